@@ -80,7 +80,7 @@ namespace Goldfish {
             // 
             // titleTextBox
             // 
-            this.titleTextBox.Location = new System.Drawing.Point(152, 12);
+            this.titleTextBox.Location = new System.Drawing.Point(162, 12);
             this.titleTextBox.Name = "titleTextBox";
             this.titleTextBox.Size = new System.Drawing.Size(290, 27);
             this.titleTextBox.TabIndex = 0;
@@ -94,7 +94,7 @@ namespace Goldfish {
             // 
             // linkTextBox
             // 
-            this.linkTextBox.Location = new System.Drawing.Point(152, 45);
+            this.linkTextBox.Location = new System.Drawing.Point(162, 45);
             this.linkTextBox.Name = "linkTextBox";
             this.linkTextBox.Size = new System.Drawing.Size(290, 27);
             this.linkTextBox.TabIndex = 1;
@@ -108,7 +108,7 @@ namespace Goldfish {
             // 
             // descriptionTextBox
             // 
-            this.descriptionTextBox.Location = new System.Drawing.Point(152, 78);
+            this.descriptionTextBox.Location = new System.Drawing.Point(162, 78);
             this.descriptionTextBox.Multiline = true;
             this.descriptionTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.descriptionTextBox.Name = "descriptionTextBox";
@@ -124,7 +124,7 @@ namespace Goldfish {
             // 
             // authorTextBox
             // 
-            this.authorTextBox.Location = new System.Drawing.Point(152, 165);
+            this.authorTextBox.Location = new System.Drawing.Point(162, 165);
             this.authorTextBox.Name = "authorTextBox";
             this.authorTextBox.Size = new System.Drawing.Size(290, 27);
             this.authorTextBox.TabIndex = 3;
@@ -138,7 +138,7 @@ namespace Goldfish {
             // 
             // pubDateTextBox
             // 
-            this.pubDateTextBox.Location = new System.Drawing.Point(152, 198);
+            this.pubDateTextBox.Location = new System.Drawing.Point(162, 198);
             this.pubDateTextBox.Name = "pubDateTextBox";
             this.pubDateTextBox.Size = new System.Drawing.Size(290, 27);
             this.pubDateTextBox.TabIndex = 4;
@@ -152,7 +152,7 @@ namespace Goldfish {
             // 
             // commentsTextBox
             // 
-            this.commentsTextBox.Location = new System.Drawing.Point(152, 231);
+            this.commentsTextBox.Location = new System.Drawing.Point(162, 231);
             this.commentsTextBox.Name = "commentsTextBox";
             this.commentsTextBox.Size = new System.Drawing.Size(290, 27);
             this.commentsTextBox.TabIndex = 5;
@@ -166,7 +166,7 @@ namespace Goldfish {
             // 
             // guidTextBox
             // 
-            this.guidTextBox.Location = new System.Drawing.Point(152, 264);
+            this.guidTextBox.Location = new System.Drawing.Point(162, 264);
             this.guidTextBox.Name = "guidTextBox";
             this.guidTextBox.Size = new System.Drawing.Size(290, 27);
             this.guidTextBox.TabIndex = 6;
@@ -174,7 +174,7 @@ namespace Goldfish {
             // guidIsPermaLinkCheckBox
             // 
             this.guidIsPermaLinkCheckBox.AutoSize = true;
-            this.guidIsPermaLinkCheckBox.Location = new System.Drawing.Point(152, 297);
+            this.guidIsPermaLinkCheckBox.Location = new System.Drawing.Point(162, 297);
             this.guidIsPermaLinkCheckBox.Name = "guidIsPermaLinkCheckBox";
             this.guidIsPermaLinkCheckBox.TabIndex = 7;
             this.guidIsPermaLinkCheckBox.Text = "GUID is a PermaLink";
@@ -189,7 +189,7 @@ namespace Goldfish {
             // 
             // categoryTextBox
             // 
-            this.categoryTextBox.Location = new System.Drawing.Point(152, 330);
+            this.categoryTextBox.Location = new System.Drawing.Point(162, 330);
             this.categoryTextBox.Name = "categoryTextBox";
             this.categoryTextBox.Size = new System.Drawing.Size(290, 27);
             this.categoryTextBox.TabIndex = 8;
@@ -203,7 +203,7 @@ namespace Goldfish {
             // 
             // categoryDomainTextBox
             // 
-            this.categoryDomainTextBox.Location = new System.Drawing.Point(152, 363);
+            this.categoryDomainTextBox.Location = new System.Drawing.Point(162, 363);
             this.categoryDomainTextBox.Name = "categoryDomainTextBox";
             this.categoryDomainTextBox.Size = new System.Drawing.Size(290, 27);
             this.categoryDomainTextBox.TabIndex = 9;
@@ -217,7 +217,7 @@ namespace Goldfish {
             // 
             // sourceTextBox
             // 
-            this.sourceTextBox.Location = new System.Drawing.Point(152, 396);
+            this.sourceTextBox.Location = new System.Drawing.Point(162, 396);
             this.sourceTextBox.Name = "sourceTextBox";
             this.sourceTextBox.Size = new System.Drawing.Size(290, 27);
             this.sourceTextBox.TabIndex = 10;
@@ -231,7 +231,7 @@ namespace Goldfish {
             // 
             // sourceURLTextBox
             // 
-            this.sourceURLTextBox.Location = new System.Drawing.Point(152, 429);
+            this.sourceURLTextBox.Location = new System.Drawing.Point(162, 429);
             this.sourceURLTextBox.Name = "sourceURLTextBox";
             this.sourceURLTextBox.Size = new System.Drawing.Size(290, 27);
             this.sourceURLTextBox.TabIndex = 11;

@@ -273,7 +273,7 @@ namespace Goldfish {
             // ftpHostLabel
             // 
             this.ftpHostLabel.AutoSize = true;
-            this.ftpHostLabel.Location = new System.Drawing.Point(490, 48);
+            this.ftpHostLabel.Location = new System.Drawing.Point(480, 48);
             this.ftpHostLabel.Name = "ftpHostLabel";
             this.ftpHostLabel.Text = "FTP Host:";
             // 
@@ -287,7 +287,7 @@ namespace Goldfish {
             // ftpPortLabel
             // 
             this.ftpPortLabel.AutoSize = true;
-            this.ftpPortLabel.Location = new System.Drawing.Point(490, 81);
+            this.ftpPortLabel.Location = new System.Drawing.Point(480, 81);
             this.ftpPortLabel.Name = "ftpPortLabel";
             this.ftpPortLabel.Text = "FTP Port:";
             // 
@@ -302,7 +302,7 @@ namespace Goldfish {
             // ftpUsernameLabel
             // 
             this.ftpUsernameLabel.AutoSize = true;
-            this.ftpUsernameLabel.Location = new System.Drawing.Point(490, 114);
+            this.ftpUsernameLabel.Location = new System.Drawing.Point(480, 114);
             this.ftpUsernameLabel.Name = "ftpUsernameLabel";
             this.ftpUsernameLabel.Text = "Username:";
             // 
@@ -316,7 +316,7 @@ namespace Goldfish {
             // ftpPasswordLabel
             // 
             this.ftpPasswordLabel.AutoSize = true;
-            this.ftpPasswordLabel.Location = new System.Drawing.Point(490, 147);
+            this.ftpPasswordLabel.Location = new System.Drawing.Point(480, 147);
             this.ftpPasswordLabel.Name = "ftpPasswordLabel";
             this.ftpPasswordLabel.Text = "Password:";
             // 
@@ -340,7 +340,7 @@ namespace Goldfish {
             // rootDirLabel
             // 
             this.rootDirLabel.AutoSize = true;
-            this.rootDirLabel.Location = new System.Drawing.Point(490, 213);
+            this.rootDirLabel.Location = new System.Drawing.Point(480, 213);
             this.rootDirLabel.Name = "rootDirLabel";
             this.rootDirLabel.Text = "Root Directory:";
             // 
@@ -354,7 +354,7 @@ namespace Goldfish {
             // defaultUploadDirLabel
             // 
             this.defaultUploadDirLabel.AutoSize = true;
-            this.defaultUploadDirLabel.Location = new System.Drawing.Point(490, 246);
+            this.defaultUploadDirLabel.Location = new System.Drawing.Point(480, 246);
             this.defaultUploadDirLabel.Name = "defaultUploadDirLabel";
             this.defaultUploadDirLabel.Text = "Default Upload Folder:";
             // 

@@ -76,6 +76,7 @@ namespace GoldfishFTP {
         /// Uploads and removes each entry in turn until the queue is empty, stopped or fails
         /// </summary>
         private static void UploadAll(MainForm mainForm) {
+            string status = "Stopped";
             try {
                 while (!_bStopUpload && _masterUploadQueue.Count > 0) {
                     UploadQueueItem item = _masterUploadQueue[0];
@@ -97,11 +98,16 @@ namespace GoldfishFTP {
                     }));
                 }
             } catch (Exception err) {
-                string status = _bStopUpload ? "Stopped" : "Failed: " + err.Message;
-                mainForm.Invoke(new Action(() => mainForm.SetUploadStatus(status, 100)));
+                if (!_bStopUpload)
+                    status = "Failed: " + err.Message;
             }
             _currentRequest = null;
-            mainForm.Invoke(new Action(() => mainForm.SetUploadMode(false)));
+            mainForm.Invoke(new Action(() => {
+                // What is left in the queue was stopped or failed
+                if (_masterUploadQueue.Count > 0)
+                    mainForm.SetUploadStatus(status, 100);
+                mainForm.SetUploadMode(false);
+            }));
         }
 
         /// <summary>
