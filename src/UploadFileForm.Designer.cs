@@ -43,9 +43,9 @@ namespace GoldfishFTP {
             // 
             // localFileTextBox
             // 
-            this.localFileTextBox.Location = new System.Drawing.Point(140, 12);
+            this.localFileTextBox.Location = new System.Drawing.Point(150, 12);
             this.localFileTextBox.Name = "localFileTextBox";
-            this.localFileTextBox.Size = new System.Drawing.Size(300, 27);
+            this.localFileTextBox.Size = new System.Drawing.Size(290, 27);
             this.localFileTextBox.TabIndex = 0;
             // 
             // browseButton
@@ -67,15 +67,15 @@ namespace GoldfishFTP {
             // 
             // remoteDirTextBox
             // 
-            this.remoteDirTextBox.Location = new System.Drawing.Point(140, 47);
+            this.remoteDirTextBox.Location = new System.Drawing.Point(150, 47);
             this.remoteDirTextBox.Name = "remoteDirTextBox";
-            this.remoteDirTextBox.Size = new System.Drawing.Size(300, 27);
+            this.remoteDirTextBox.Size = new System.Drawing.Size(290, 27);
             this.remoteDirTextBox.TabIndex = 2;
             // 
             // overwriteCheckBox
             // 
             this.overwriteCheckBox.AutoSize = true;
-            this.overwriteCheckBox.Location = new System.Drawing.Point(140, 82);
+            this.overwriteCheckBox.Location = new System.Drawing.Point(150, 82);
             this.overwriteCheckBox.Name = "overwriteCheckBox";
             this.overwriteCheckBox.TabIndex = 3;
             this.overwriteCheckBox.Text = "Automatically Overwrite";
