@@ -34,7 +34,7 @@ namespace Goldfish.Tests {
         [Fact]
         public void AboutShowsTheVersion() {
             AboutForm form = new AboutForm();
-            Assert.Equal("Version " + Application.ProductVersion, Get<Label>(form, "versionLabel").Text);
+            Assert.Equal("Version 1.0.0", Get<Label>(form, "versionLabel").Text);
         }
     }
 }

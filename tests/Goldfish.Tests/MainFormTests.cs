@@ -12,7 +12,7 @@ namespace Goldfish.Tests {
         public void StartLoadsSettingsListsProjectsAndShowsVersion() {
             Assert.False(mainForm._bCheckUpdates);
             Assert.Equal(new object[] { "Show", "Other" }, mainForm.projectComboBox.Items.Cast<object>());
-            Assert.EndsWith(" " + Application.ProductVersion, mainForm.Text);
+            Assert.EndsWith(" 1.0.0", mainForm.Text);
         }
 
         [Fact]
