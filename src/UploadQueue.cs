@@ -24,7 +24,7 @@ namespace GoldfishFTP {
         public static List<UploadQueueItem> _masterUploadQueue = new List<UploadQueueItem>();
 
         private static FtpWebRequest _currentRequest;
-        private static bool _bStopUpload;
+        private static volatile bool _bStopUpload;
 
         /// <summary>
         /// Adds a file to the end of the queue and of the queue list
