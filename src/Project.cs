@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using GoldfishFTP;
@@ -296,12 +297,11 @@ namespace Goldfish
 
             XmlNode nodeProjects = xmlDoc.SelectSingleNode("goldfish/projects");
 
-            foreach (XmlNode node in nodeProjects.ChildNodes)
+            // Walk a copy of the live child list, so removing a project does not end the walk
+            foreach (XmlNode node in nodeProjects.ChildNodes.Cast<XmlNode>().ToList())
             {
                 foreach (XmlNode childNode in node.ChildNodes)
                 {
-                    // RemoveChild runs while the loops are still walking nodeProjects.ChildNodes,
-                    // a live list. The enumeration continues over the changed list.
                     if (childNode.Name == "name")
                         if (childNode.InnerText == projectName)
                             nodeProjects.RemoveChild(node);

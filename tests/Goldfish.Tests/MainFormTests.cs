@@ -2,6 +2,7 @@ using GoldfishFTP;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml;
 using Xunit;
 
 namespace Goldfish.Tests {
@@ -31,6 +32,12 @@ namespace Goldfish.Tests {
 
         [Fact]
         public void DeleteProjectKeepsFeedFileAndLeavesPlaceholderWhenNoneRemain() {
+            // Every record with the project's name goes, however many there are
+            XmlDocument settings = Load(Project.GetSettingsFile());
+            XmlNode projects = settings.SelectSingleNode("goldfish/projects");
+            projects.AppendChild(projects.FirstChild.CloneNode(true));
+            settings.Save(Project.GetSettingsFile());
+
             // As Project > Delete Project does once confirmed
             mainForm._masterProjectList[0].DeleteProject();
             mainForm.UpdateProjectsCombo(0);
