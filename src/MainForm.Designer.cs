@@ -270,7 +270,7 @@ namespace Goldfish {
             this.removeFromQueueToolStripMenuItem.Name = "removeFromQueueToolStripMenuItem";
             this.removeFromQueueToolStripMenuItem.Size = new System.Drawing.Size(235, 24);
             this.removeFromQueueToolStripMenuItem.Text = "Remove from Queue";
-            this.removeFromQueueToolStripMenuItem.Click += new System.EventHandler(this.removeFToolStripMenuItem_Click);
+            this.removeFromQueueToolStripMenuItem.Click += new System.EventHandler(this.removeFromQueueToolStripMenuItem_Click);
             // 
             // automaticallyOverwriteToolStripMenuItem
             // 

@@ -442,7 +442,7 @@ namespace Goldfish {
         /// <summary>
         /// Removes selected item from upload queue
         /// </summary>
-        private void removeFToolStripMenuItem_Click(object sender, EventArgs e) {
+        private void removeFromQueueToolStripMenuItem_Click(object sender, EventArgs e) {
 
             // Are there items to remove?
             if (uploadQueueList.SelectedItems.Count > 0)

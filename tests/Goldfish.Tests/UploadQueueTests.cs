@@ -76,7 +76,7 @@ namespace Goldfish.Tests {
             Click(mainForm, "automaticallyOverwriteToolStripMenuItem_Click");
             Assert.True(UploadQueue._masterUploadQueue[1].bPromptOverwrite);
 
-            Click(mainForm, "removeFToolStripMenuItem_Click");
+            Click(mainForm, "removeFromQueueToolStripMenuItem_Click");
             Assert.Single(UploadQueue._masterUploadQueue);
             Assert.Equal(remoteDir + "/feed.xml", UploadQueue._masterUploadQueue[0].remoteFile);
             Assert.Equal("feed.xml", mainForm.uploadQueueList.Items[0].Text);
