@@ -1253,21 +1253,20 @@ namespace Goldfish
 				MessageBox.Show("There was a problem opening the XML file.\r\n\r\n" + ex.Message);
 				return;
 			}
-			// The flag is true when no pubDate was found, despite its name: finding one clears it,
-			// and only a true value adds a new pubDate. Every pubDate in the channel is refreshed,
-			// not just the first.
-			Boolean pubDateExists = true;
+			// Finding a pubDate clears the flag, and only a missing one is added. Every pubDate in
+			// the channel is refreshed, not just the first.
+			Boolean pubDateMissing = true;
 			XmlNode channelnode = xmlFeedFile.SelectSingleNode("rss/channel");
 			foreach (XmlNode node in channelnode.ChildNodes)
 			{
 				if (node.Name == "pubDate")
 				{
 					node.InnerText = Utilities.GetCurrentDateTime();
-					pubDateExists = false;
+					pubDateMissing = false;
 				}
 			}
 
-			if (pubDateExists)
+			if (pubDateMissing)
 			{
 				XmlNode nodeBeforeNewNode = xmlFeedFile.CreateNode(XmlNodeType.Element, "null", null);
 				foreach (XmlNode node in channelnode.ChildNodes)
