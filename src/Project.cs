@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using System.Xml;
 using GoldfishFTP;
 
@@ -91,8 +90,7 @@ namespace Goldfish
                 }
 
                 // Create a feed!
-                Feed feed = new Feed(toAdd.localFeedFile, toAdd.projectName);
-                toAdd.feed = feed;
+                toAdd.feed = new Feed(toAdd.localFeedFile, toAdd.projectName);
 
                 ret.Add(toAdd);
             }
@@ -252,7 +250,7 @@ namespace Goldfish
                                         node2.InnerText = ftpInfo.rootDir;
                                         break;
                                     case "defaultUploadDir":
-                                        node2.InnerText = ftpInfo.defaultUploadDir; ;
+                                        node2.InnerText = ftpInfo.defaultUploadDir;
                                         break;
                                     case "ftpNotUsed":
                                         node2.InnerText = ftpInfo.bFTP_NotUsed == true ? "true" : "false";
