@@ -101,7 +101,7 @@ namespace Goldfish {
                 addItemButton.Enabled = true;
 
                 // If web details exist, make sure the uploading UI is enabled
-                if (_masterProjectList[(int)projectComboBox.SelectedIndex].ftpInfo.bFTP_NotUsed) {
+                if (_masterProjectList[projectComboBox.SelectedIndex].ftpInfo.bFTP_NotUsed) {
                     uploadQueueGroup.Enabled = false;
                 } else {
                     uploadQueueGroup.Enabled = true;
@@ -131,7 +131,7 @@ namespace Goldfish {
                     ListViewItem newItem = new ListViewItem();
                     newItem.SubItems[0].Text = feedItem.title;
                     newItem.SubItems.Add(feedItem.description);
-                    newItem.SubItems.Add(feedItem.pubDate.ToString());
+                    newItem.SubItems.Add(feedItem.pubDate);
 
                     feedItemsList.Items.Add(newItem);
                 }
@@ -311,8 +311,7 @@ namespace Goldfish {
             if (projectComboBox.SelectedItem.ToString() != "<No projects created>") {
 
                 // Confirm first
-                DialogResult result = DialogResult.None;
-                result = MessageBox.Show("This will delete the feed project from the Goldfish RSS Manager. Your XML feed file will not be affected. Continue?", "Confirm Delete", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
+                DialogResult result = MessageBox.Show("This will delete the feed project from the Goldfish RSS Manager. Your XML feed file will not be affected. Continue?", "Confirm Delete", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
 
                 // Remove
                 if (result == DialogResult.Yes) {
@@ -580,8 +579,7 @@ namespace Goldfish {
 
 
             // Confirm first
-            DialogResult result = DialogResult.None;
-            result = MessageBox.Show("This will overwrite your local feed file with the one from the server. This CANNOT be undone. Are you sure you want to continue?", "Overwrite local feed file?", MessageBoxButtons.YesNoCancel);
+            DialogResult result = MessageBox.Show("This will overwrite your local feed file with the one from the server. This CANNOT be undone. Are you sure you want to continue?", "Overwrite local feed file?", MessageBoxButtons.YesNoCancel);
 
             // Download
             if (result == DialogResult.Yes) {
@@ -656,16 +654,14 @@ namespace Goldfish {
                 newVersion = File.ReadAllText(tmpLoc);
 
                 // Is the program up to date?
-                if (Application.ProductVersion.ToString() == newVersion) {
+                if (Application.ProductVersion == newVersion) {
                     // During the startup check, the "up to date" message is suppressed. Errors and
                     // new-version prompts still appear.
                     if (!bNoUpToDatePrompt)
                         MessageBox.Show("No updates found. Program is up to date.", "No Updates", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 } else {
 
-                    DialogResult result;
-
-                    result = MessageBox.Show("New version available (" + newVersion + ")!\r\n\r\nWould you like to go to the download page now?", "New Version Available!", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+                    DialogResult result = MessageBox.Show("New version available (" + newVersion + ")!\r\n\r\nWould you like to go to the download page now?", "New Version Available!", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
 
                     if (result == DialogResult.Yes)
                         Process.Start("http://downloads.example/projects/feedmanager");
